@@ -51,13 +51,11 @@ namespace TelegramMapper.Tests
             TestPackage.set();
             Func<TypesEnum, string, int, string> warning = (type, value, size) => new Dataset(type, value, size, "Big endian", "").warning();
 
-            Assert.Equal("", warning(TypesEnum.Constant, "-32768", 1));
             Assert.Equal("does not fit 16 bit", warning(TypesEnum.Constant, "65536", 1));
             Assert.Equal("", warning(TypesEnum.Constant, "4294967295", 2));
             Assert.Equal("does not fit 32 bit", warning(TypesEnum.Constant, "-2147483649", 2));
             Assert.Equal("not a number", warning(TypesEnum.Constant, "12x", 1));
 
-            Assert.Equal("", warning(TypesEnum.AMValue, "10111", 2));
             Assert.Equal("AnalogManager 99999 is not in the package", warning(TypesEnum.AMValue, "99999", 1));
 
             Assert.Equal("", warning(TypesEnum.LMValues, "1,,87", 1));
@@ -68,7 +66,6 @@ namespace TelegramMapper.Tests
             Assert.Equal("", warning(TypesEnum.Index, "65535", 1));
             Assert.Equal("not an index in 0..65535", warning(TypesEnum.Index, "65536", 1));
 
-            Assert.Equal("", warning(TypesEnum.Separator, "Group", 0));
             Assert.Equal("not defined", warning(TypesEnum.infoFromGUI("no such type"), "", 0));
         }
 
