@@ -47,16 +47,10 @@ namespace TelegramMapper
             switch (ds.theType.nameForGUI)
             {
                 case "Constant":
+                    // the high word of a 2-word value, then the low word
                     long number = long.Parse(ds.value);
-                    if (ds.size == 1)
-                    {
-                        words.Add("C " + (number & 0xFFFF).ToString("X4"));
-                    }
-                    else
-                    {
-                        words.Add("C " + ((number >> 16) & 0xFFFF).ToString("X4"));
-                        words.Add("C " + (number & 0xFFFF).ToString("X4"));
-                    }
+                    if (ds.size != 1) words.Add("C " + ((number >> 16) & 0xFFFF).ToString("X4"));
+                    words.Add("C " + (number & 0xFFFF).ToString("X4"));
                     break;
                 case "AM Value":
                     words.AddRange(parts(ds, "AM "));
