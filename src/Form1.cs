@@ -476,11 +476,11 @@ namespace TelegramMapper
 
             
             newFileName = theFileName + ".scp";
-            string dummy = Path.Combine(theDirectory, newFileName);
+            string newFilePath = Path.Combine(theDirectory, newFileName);
             bool overwrite = false;
             // Each file is confirmed separately. Declining skips only that one file, and the other
             // copies still happen.
-            if (File.Exists(dummy))
+            if (File.Exists(newFilePath))
             {
                 overwrite = (MessageBox.Show(newFileName + " already exists. Do you want to overwrite it?", "file exists", MessageBoxButtons.YesNo) == DialogResult.Yes);
             }
@@ -491,9 +491,9 @@ namespace TelegramMapper
             }
 
             newFileName = theFileName + ".html";
-            dummy = Path.Combine(theDirectory, newFileName);
+            newFilePath = Path.Combine(theDirectory, newFileName);
             overwrite = false;
-            if (File.Exists(dummy))
+            if (File.Exists(newFilePath))
             {
                 overwrite = (MessageBox.Show(newFileName + " already exists. Do you want to overwrite it?", "file exists", MessageBoxButtons.YesNo) == DialogResult.Yes);
             }
