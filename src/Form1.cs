@@ -420,7 +420,7 @@ namespace TelegramMapper
 
             // create the .scp files from the .map files
             // .scp file is not needed, but it does perform some length checks
-            SCPmaker.make(mapFileName, labelApplicationName.Text, scpFileName, false);
+            SCPmaker.make(mapFileName, labelApplicationName.Text, scpFileName, _DEBUG);
 
             // create the .html file from the .map files
             List<string> lines = new List<string>();
