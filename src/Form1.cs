@@ -606,9 +606,7 @@ namespace TelegramMapper
         // help button clicked: open the compiled help file
         private void toolStripMenuItemHelpfile_Click(object sender, EventArgs e)
         {
-            string helpPath = "";
-
-            helpPath = Path.Combine(Application.StartupPath, "TelegramMapper.chm");
+            string helpPath = Path.Combine(Application.StartupPath, "TelegramMapper.chm");
 
             // The help file is looked up next to the executable, not in the working directory.
             Help.ShowHelp(this, helpPath);
