@@ -487,7 +487,7 @@ namespace TelegramMapper
             else overwrite = true;
             if (overwrite)
             {
-                File.Copy(Path.Combine(PackageHandler.extractionPath, scpFileName), Path.Combine(theDirectory, newFileName), true);
+                File.Copy(Path.Combine(PackageHandler.extractionPath, scpFileName), newFilePath, true);
             }
 
             newFileName = theFileName + ".html";
@@ -500,7 +500,7 @@ namespace TelegramMapper
             else overwrite = true;
             if (overwrite)
             {
-                File.Copy(Path.Combine(PackageHandler.extractionPath, htmFileName), Path.Combine(theDirectory, newFileName), true);
+                File.Copy(Path.Combine(PackageHandler.extractionPath, htmFileName), newFilePath, true);
             }
 
 
